@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using Photon;
-using ExitGames.Client.Photon;
 
 /// <summary>
 /// Request wrapper for the guild chat list endpoint; the parsed reply is kept in dto after a

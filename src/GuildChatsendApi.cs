@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using Photon;
-using ExitGames.Client.Photon;
 
 /// <summary>
 /// Request wrapper for sending a guild chat message; the reply carries the same chat list as the

@@ -1,0 +1,5 @@
+/// <summary>
+/// A chara whose service has ended.
+/// </summary>
+public class EndMChara : AbsRecord {
+}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Banner record (i_banner).
+/// </summary>
+public class IBanner : AbsRecord {
+}

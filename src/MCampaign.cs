@@ -1,0 +1,5 @@
+/// <summary>
+/// Campaign master (m_campaign).
+/// </summary>
+public class MCampaign : AbsRecord {
+}

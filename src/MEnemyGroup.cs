@@ -1,0 +1,6 @@
+/// <summary>
+/// Enemy group master.
+/// </summary>
+public class MEnemyGroup : AbsRecord {
+	public int group;
+}

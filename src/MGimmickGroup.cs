@@ -1,0 +1,6 @@
+/// <summary>
+/// Gimmick group master.
+/// </summary>
+public class MGimmickGroup : AbsRecord {
+	public int group;
+}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Medal shop master (m_medal_shop).
+/// </summary>
+public class MMedalShop : AbsRecord {
+}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Medal shop data master (m_medal_shop_data).
+/// </summary>
+public class MMedalShopData : AbsRecord {
+}

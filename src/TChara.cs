@@ -1,0 +1,5 @@
+/// <summary>
+/// A player's chara (t_chara).
+/// </summary>
+public class TChara : AbsRecord {
+}

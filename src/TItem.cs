@@ -1,0 +1,5 @@
+/// <summary>
+/// A player's item (t_item).
+/// </summary>
+public class TItem : AbsRecord {
+}

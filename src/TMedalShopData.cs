@@ -1,0 +1,5 @@
+/// <summary>
+/// A player's medal shop data (t_medal_shop_data).
+/// </summary>
+public class TMedalShopData : AbsRecord {
+}

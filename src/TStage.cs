@@ -1,0 +1,5 @@
+/// <summary>
+/// A player's stage (t_stage).
+/// </summary>
+public class TStage : AbsRecord {
+}
