@@ -19,7 +19,7 @@ public class TestPlayMenuPopup : CanvasPopupEntity
     public event MapSelectEvent mapSelectEvent;
     
     /// <summary>
-    /// Each call adds fresh listeners to the buttons.
+    /// Each call replaces the listeners on the buttons.
     /// </summary>
     public void Init(string filename)
     {
@@ -31,6 +31,7 @@ public class TestPlayMenuPopup : CanvasPopupEntity
             Hide(true);
         }, true);
         
+        SimulateButton.onClick.RemoveAllListeners();
         SimulateButton.onClick.AddListener(() =>
         {
             SeadManager.Instance.PlaySEAB(ProjectABUtil.GetNameBySe(1000001));
