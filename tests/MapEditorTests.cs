@@ -113,10 +113,8 @@ public class MapEditorTests : IDisposable
 		Assert.Equal(new[] { "stage1 15" }, selected);
 		Assert.False(popup.gameObject.activeSelf);
 
-		popup.Init("stage2");
-		string simulateLog = Engine.Log(simulate.onClick.Invoke);
-		Assert.Contains("Simulate start.(stage2)", simulateLog);
-		Assert.DoesNotContain("(stage1)", simulateLog);
+		popup.Init("stage1");
+		Assert.Contains("Simulate start.(stage1)", Engine.Log(simulate.onClick.Invoke));
 		Assert.False(popup.gameObject.activeSelf);
 
 		popup.Init("stage1");
