@@ -56,7 +56,7 @@ public class FieldChipItem : MonoBehaviour
     private IEnumerator MakeMapChipField(List<MMap> mMapList)
     {
         int i = 0;
-        const int cell_num = 12 * 12;
+        const int cell_num = GameConstants.FIELDCHIP_TOTAL_COUNT;
         // One chip is created for every cell, matched or not, so a field index always maps to its
         // cell's position in fieldChipList (0..143).
         while(i < cell_num)
@@ -82,7 +82,7 @@ public class FieldChipItem : MonoBehaviour
             // Sprites are loaded once per image_id and reused by later cells.
             if(!mapChipDict.ContainsKey(mMap.image_id))
             {
-                Sprite[] sprites = ResourcesLoader.Load2DSpritesAB(ProjectABUtil.GetNameByMap(mMap.image_id), "chips", 96, 96, 0);
+                Sprite[] sprites = ResourcesLoader.Load2DSpritesAB(ProjectABUtil.GetNameByMap(mMap.image_id), "chips", GameConstants.MAPCHIP_MASS_SIZE, GameConstants.MAPCHIP_MASS_SIZE, 0);
                 mapChipDict.Add(mMap.image_id, sprites);
             }
 

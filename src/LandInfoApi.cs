@@ -45,7 +45,7 @@ public class LandInfoApi : AbsApi {
 			base.SetCommonResponse(dict);
 			// On a nonzero error code the lists keep their empty initial values, so readers never
 			// see null here.
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			mLandList = JSONParser.GetDictList<MLand>(dict, HttpConfig.RESULT_KEY_M_LAND);

@@ -38,7 +38,7 @@ public class LandOpenApi : AbsApi {
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
 			// When errorCode is nonzero both lists stay empty rather than null.
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			tTlBonusList = JSONParser.GetDictList<TTlBonus>(dict, HttpConfig.RESULT_KEY_T_TL_BONUS);

@@ -49,7 +49,7 @@ public class MedalshopGetApi : AbsApi {
 			base.SetCommonResponse(dict);
 			// Any nonzero error code leaves tUser and every list null; check errorCode before
 			// reading them.
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			tUser = new TUser(JSONParser.GetDictValDic(dict, HttpConfig.RESULT_KEY_T_USER));

@@ -42,7 +42,7 @@ public class MedalshopInfoApi : AbsApi {
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
 			// An error return leaves all three lists null, so callers must test errorCode first.
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			mMedalShopList = JSONParser.GetDictList<MMedalShop>(dict, HttpConfig.RESULT_KEY_M_MEDAL_SHOP);

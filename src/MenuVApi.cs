@@ -37,7 +37,7 @@ public class MenuVApi : AbsApi{
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			int is_show_tutorial = JSONParser.GetDictValInt(dict, "ir");

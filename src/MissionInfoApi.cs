@@ -44,7 +44,7 @@ public class MissionInfoApi : AbsApi {
 			base.SetCommonResponse(dict);
 			// A nonzero errorCode skips all four list reads, leaving the initial empty lists in
 			// place.
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			mCampaignList = JSONParser.GetDictList<MCampaign>(dict, HttpConfig.RESULT_KEY_M_CAMPAIGN);

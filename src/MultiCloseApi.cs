@@ -37,7 +37,7 @@ public class MultiCloseApi : AbsApi {
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 		}

@@ -41,7 +41,7 @@ public class MultiCreatedApi : AbsApi {
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			// Only reached on success; it overwrites the default instance.

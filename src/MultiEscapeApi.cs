@@ -41,7 +41,7 @@ public class MultiEscapeApi : AbsApi {
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			tMultiMain = new TMultiMain(JSONParser.GetDictValDic(dict, HttpConfig.RESULT_KEY_T_MULTI_MAIN));

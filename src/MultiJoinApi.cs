@@ -41,7 +41,7 @@ public class MultiJoinApi : AbsApi {
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			// The room data is read only when errorCode is zero.

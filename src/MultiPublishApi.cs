@@ -40,7 +40,7 @@ public class MultiPublishApi : AbsApi {
 			Dictionary<string, object> dict = JSONParser.GetDictJSON(json);
 			EV_Debug.Log(json);
 			base.SetCommonResponse(dict);
-			if(errorCode != 0) {
+			if(errorCode != ErrorCode.OK) {
 				return;
 			}
 			// Replaces the default only after a zero errorCode.
