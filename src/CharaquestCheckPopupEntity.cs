@@ -118,7 +118,6 @@ public class CharaquestCheckPopupEntity : CanvasPopupEntity
 	/// <param name="deckNo">デッキ番号</param>
 	void CheckDeckChara (int deckNo)
 	{
-		var tDeck = DataManager.Instance.GetTDeckByNo (deckNo);
 		var jCharaList = DataManager.Instance.GetJCharaListByDeckNo (deckSelectGroup.deckNo);
 
 		bool flag = false;

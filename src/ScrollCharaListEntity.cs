@@ -68,7 +68,7 @@ public class ScrollCharaListEntity : MonoBehaviour
 			// Characters with no chara quest get no button, so button order can differ from
 			// jCharaList order.
 			if (mCharaQuestList == null || mCharaQuestList.Count == 0) {
-				continue;;
+				continue;
 			}
 
 			GameObject obj = GameObjectFactory.CreateGameObject (this.charaSelectPrefab, contents);

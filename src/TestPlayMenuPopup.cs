@@ -35,15 +35,13 @@ public class TestPlayMenuPopup : CanvasPopupEntity
         SimulateButton.onClick.AddListener(() =>
         {
             SeadManager.Instance.PlaySEAB(ProjectABUtil.GetNameBySe(1000001));
-            string file = filename;
-            EV_Debug.Log("Simulate start.(" + file + ")");
+            EV_Debug.Log("Simulate start.(" + filename + ")");
             Hide(true);
         });
         
         SetOkAction(() =>
         {
             SeadManager.Instance.PlaySEAB(ProjectABUtil.GetNameBySe(1000001));
-            string file = filename;
             
             // An empty or non-numeric level gives 0, which is passed on as is.
             int lv = 0;
@@ -60,7 +58,7 @@ public class TestPlayMenuPopup : CanvasPopupEntity
             }
             
             // Hands the file and level to the subscriber before the popup closes.
-            mapSelectEvent(file, lv);
+            mapSelectEvent(filename, lv);
             Hide(true);
         }, true);
         
